@@ -1,0 +1,10 @@
+namespace DormeRia.Discovery.Mobile.Api.Enums;
+
+/// <summary>
+/// Sent as its member name.
+/// </summary>
+public enum ContactType
+{
+    Phone,
+    Email
+}

@@ -1,0 +1,14 @@
+namespace DormeRia.Discovery.Mobile.Api.Enums;
+
+/// <summary>
+/// Sent as its member name.
+/// </summary>
+public enum FeedbackType
+{
+    TooComplicated,
+    TroubleFindingSomething,
+    UnstableApp,
+    LongLoadingOrSlow,
+    LostNotification,
+    Other
+}
