@@ -1,4 +1,3 @@
-using System.Text.Json.Serialization;
 namespace DormeRia.Discovery.Mobile.Api;
 /// <summary>
 /// Adds the requested service this binding answers, so clients can group bindings per chosen

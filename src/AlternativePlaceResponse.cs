@@ -1,5 +1,3 @@
-using System.Text.Json.Serialization;
-
 namespace DormeRia.Discovery.Mobile.Api;
 
 public class AlternativePlaceResponse

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace DormeRia.Discovery.Mobile.Api;
 
 public class ResolveTokenRequest

@@ -1,5 +1,3 @@
-using System;
-
 namespace DormeRia.Discovery.Mobile.Api;
 
 /// <summary>
